@@ -236,6 +236,7 @@ namespace Bots.TestBench.Model.Scripts
             : this(assert)
         {
             this.Assert = assert;
+            this.Data = result;
         }
 
         public string GetJosn()

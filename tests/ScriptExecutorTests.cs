@@ -15,10 +15,24 @@ namespace Bots.TestBench.Model.Scripts.Tests
             public List<ConditionBase> Conditions { get; set; }
             public bool IsRunning { get; set; }
             public IExecScript ScriptServer { get; set; }
-            public Result ExecScript() { return null; }
-            public void ClearRealTimeMsgs() { }
-            public void AddRealTimeMsgs(RealTimeMsg realTimeMsg) { }
-            public BaseDevice GetDevice(string key) { return null; }
+
+            public Result ExecScript()
+            {
+                return null;
+            }
+
+            public void ClearRealTimeMsgs()
+            {
+            }
+
+            public void AddRealTimeMsgs(RealTimeMsg realTimeMsg)
+            {
+            }
+
+            public BaseDevice GetDevice(string key)
+            {
+                return null;
+            }
         }
 
         private const string Source = @"

@@ -52,7 +52,9 @@ namespace CSScriptLibrary
         public static Assembly LoadFile(string scriptFile)
         {
             string frameworkDir = Path.GetDirectoryName(typeof(object).Assembly.Location);
-            var references = Directory.GetFiles(frameworkDir, "*.dll")
+            // The framework folder may also hold native DLLs; the trusted platform list names only assemblies.
+            var references = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator)
+                .Where(file => Path.GetDirectoryName(file) == frameworkDir)
                 .Concat((GlobalSettings.DefaultRefAssemblies ?? "")
                     .Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)
                     .Select(name => Path.Combine(AppContext.BaseDirectory, name.Trim())))

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Collections;
 using System.Collections.Generic;
-using Xmas11.Json;
+using Newtonsoft.Json;
 
 using Bots.TestBench.MVVM.Windows.Mvvm;
 using Bots.TestBench.Metro.Resources;
